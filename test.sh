@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds GetHostNames, pipes lines to it as a user does and matches what it prints.
 cd "$(dirname "$0")" && export DOTNET_NOLOGO=1
-dotnet build -nologo -v q -o bin/test >/dev/null || { dotnet build -nologo; exit 1; }
+log=$(dotnet build -nologo -v q -o bin/test) || { echo "$log"; exit 1; }
 pass=0 fail=0
 check() { # what is checked, input, pattern the whole output must match
   out=$(printf "$2" | bin/test/GetHostNames)
